@@ -20,8 +20,8 @@ namespace ResourceManager
         {
             string executionPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             // Later paths are built by plain concatenation, so the directory must end in a
-            // backslash.
-            if (executionPath.EndsWith("\\") == false) executionPath += "\\";
+            // directory separator.
+            if (executionPath.EndsWith(Path.DirectorySeparatorChar.ToString()) == false) executionPath += Path.DirectorySeparatorChar;
             // Removed at start so that any message file left afterwards belongs to this run;
             // success leaves none.
             File.Delete(executionPath + "ResourceManager_Message.txt");
@@ -231,13 +231,13 @@ namespace ResourceManager
         static string m_thumbNailFolderName = "ThumbNail";
 
         /// <summary>
-        /// Appends a trailing backslash unless one is already there, e.g. "C:\Data" becomes
+        /// Appends a trailing directory separator unless one is already there, e.g. "C:\Data" becomes
         /// "C:\Data\".
         /// </summary>
         static string CompleteDir(string dir)
         {
-            if (dir.EndsWith("\\") == true) return dir;
-            return dir + "\\";
+            if (dir.EndsWith(Path.DirectorySeparatorChar.ToString()) == true) return dir;
+            return dir + Path.DirectorySeparatorChar;
         }
 
         /// <summary>
@@ -257,8 +257,8 @@ namespace ResourceManager
         /// </summary>
         public static void GenerateNewLocalManifest(string filesFolder, bool makelower)
         {
-            var filesFolderIndex = filesFolder.LastIndexOf('\\');
-            // The manifest lives in the parent folder, so the path must contain a backslash.
+            var filesFolderIndex = filesFolder.LastIndexOf(Path.DirectorySeparatorChar);
+            // The manifest lives in the parent folder, so the path must contain a directory separator.
             if (filesFolderIndex < 0)
             {
                 throw new System.Exception("Resources Folder cannot be in root directory");
@@ -288,7 +288,7 @@ namespace ResourceManager
                 // 16 MD5 bytes become 32 uppercase hex characters with the dashes removed.
                 string hashString = BitConverter.ToString(hash).ToUpper().Replace("-", "");
 
-                filesFolderIndex = currentFileToProcess.LastIndexOf('\\');
+                filesFolderIndex = currentFileToProcess.LastIndexOf(Path.DirectorySeparatorChar);
                 if (filesFolderIndex < 0) filesFolderIndex = 0;
                 else filesFolderIndex++;
                 string fileShortName = currentFileToProcess.Substring(filesFolderIndex);
@@ -311,7 +311,7 @@ namespace ResourceManager
         /// </summary>
         public static void GenerateThumbNails(string filesFolder, int maxTNWidth, int maxTNHeight, bool allowParallel)
         {
-            var filesFolderIndex = filesFolder.LastIndexOf('\\');
+            var filesFolderIndex = filesFolder.LastIndexOf(Path.DirectorySeparatorChar);
             if (filesFolderIndex < 0)
             {
                 throw new System.Exception("Resources Folder cannot be in root directory");
@@ -363,7 +363,7 @@ namespace ResourceManager
                         {
                             // Thumbnails are named "TN_" plus the source file name; a thumbnail
                             // that is already gone is ignored.
-                            System.IO.File.Delete(CompleteDir(filesFolder) + m_thumbNailFolderName + "\\TN_" + dr[0].ToString());
+                            System.IO.File.Delete(CompleteDir(filesFolder) + m_thumbNailFolderName + Path.DirectorySeparatorChar + "TN_" + dr[0].ToString());
                         }
                         catch { }
                     }
@@ -399,7 +399,7 @@ namespace ResourceManager
                 Parallel.ForEach(fileList, currentFile =>
                 {
                     Console.WriteLine("Resizing file: " + CompleteDir(filesFolder) + currentFile);
-                    Resize(CompleteDir(filesFolder) + currentFile, CompleteDir(filesFolder) + m_thumbNailFolderName + "\\TN_" + currentFile, maxTNWidth, maxTNHeight);
+                    Resize(CompleteDir(filesFolder) + currentFile, CompleteDir(filesFolder) + m_thumbNailFolderName + Path.DirectorySeparatorChar + "TN_" + currentFile, maxTNWidth, maxTNHeight);
                 });
             }
             else
@@ -407,7 +407,7 @@ namespace ResourceManager
                 foreach (System.Data.DataRow dr in newThumbnailTable.Rows)
                 {
                     Console.WriteLine("Resizing file: " + CompleteDir(filesFolder) + dr[0].ToString());
-                    Resize(CompleteDir(filesFolder) + dr[0].ToString(), CompleteDir(filesFolder) + m_thumbNailFolderName + "\\TN_" + dr[0].ToString(), maxTNWidth, maxTNHeight);
+                    Resize(CompleteDir(filesFolder) + dr[0].ToString(), CompleteDir(filesFolder) + m_thumbNailFolderName + Path.DirectorySeparatorChar + "TN_" + dr[0].ToString(), maxTNWidth, maxTNHeight);
                 }
             }
             db.CloseDatabase();
@@ -467,7 +467,7 @@ namespace ResourceManager
         /// </summary>
         public static void CommitNewLocalManifest(string filesFolder)
         {
-            var filesFolderIndex = filesFolder.LastIndexOf('\\');
+            var filesFolderIndex = filesFolder.LastIndexOf(Path.DirectorySeparatorChar);
             if (filesFolderIndex < 0)
             {
                 throw new System.Exception("Resources Folder cannot be in root directory");
@@ -499,7 +499,7 @@ namespace ResourceManager
         /// </summary>
         public static void UpdateTerminal(int terminal, string filesFolder, string synchroFolder, bool generateThumbNails, int maxFilesPerZip, bool filterFromMSART, bool allowParallel, string TerminalResourceFolder, bool bProcessResources)
         {
-            var filesFolderIndex = filesFolder.LastIndexOf('\\');
+            var filesFolderIndex = filesFolder.LastIndexOf(Path.DirectorySeparatorChar);
             if (filesFolderIndex < 0)
             {
                 throw new System.Exception("Resources Folder cannot be in root directory");
@@ -547,12 +547,12 @@ namespace ResourceManager
             if (filterFromMSART)
             {
                 db.CloseDatabase();
-                string copyManifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\" + TerminalResourceFolder + "_filtered.manifest";
+                string copyManifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + "_filtered.manifest";
                 new cSQLiteDatabase().MakeBackup(manifestName, copyManifestName);
                 db.OpenDatabase(copyManifestName, 2);
 
                 cSQLiteDatabase syncDB = new cSQLiteDatabase();
-                syncDB.OpenDatabase(CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\LORREVEX_Client_Resources.sdf", 2);
+                syncDB.OpenDatabase(CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + "LORREVEX_Client_Resources.sdf", 2);
                 System.Data.DataTable articlesTable = null;
                 syncDB.ExecuteQuery("Select ARTFCH, ARTACL From MSART", ref articlesTable);
                 List<Regex> regExFilesList = null;
@@ -657,9 +657,9 @@ namespace ResourceManager
             }
 
             //Create dir if needed
-            try { System.IO.Directory.CreateDirectory(CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\" + TerminalResourceFolder); } catch { }
+            try { System.IO.Directory.CreateDirectory(CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder); } catch { }
 
-            manifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\" + TerminalResourceFolder + ".manifest";
+            manifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + ".manifest";
 
             db.ExecuteNonQuery("Attach '" + manifestName.Replace("'", "''") + "' As TerminalManifest");
 
@@ -703,7 +703,7 @@ namespace ResourceManager
                     // Names carry the time to the millisecond; the pause keeps the next name
                     // different.
                     System.Threading.Thread.Sleep(2);
-                    System.IO.File.WriteAllText(CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\" + TerminalResourceFolder + "\\" + dateString + "_" + timeString + ".del", deleteFiles, System.Text.Encoding.UTF8);
+                    System.IO.File.WriteAllText(CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + Path.DirectorySeparatorChar + dateString + "_" + timeString + ".del", deleteFiles, System.Text.Encoding.UTF8);
                 }
             }
 
@@ -732,7 +732,7 @@ namespace ResourceManager
                 string timeString = MakeNumLen(now.Hour, 2) + MakeNumLen(now.Minute, 2) + MakeNumLen(now.Second, 2) + MakeNumLen(now.Millisecond, 3);
                 System.Threading.Thread.Sleep(2);
                 // CreateNew throws instead of overwriting a zip with the same timestamp.
-                using (var fs = new FileStream(CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\" + TerminalResourceFolder + "\\" + dateString + "_" + timeString + ".zip", FileMode.CreateNew))
+                using (var fs = new FileStream(CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + Path.DirectorySeparatorChar + dateString + "_" + timeString + ".zip", FileMode.CreateNew))
                 {
                     using (var archive = new System.IO.Compression.ZipArchive(fs, System.IO.Compression.ZipArchiveMode.Create))
                     {
@@ -752,7 +752,7 @@ namespace ResourceManager
                             {
                                 try
                                 {
-                                    using (var sr = File.OpenRead(CompleteDir(filesFolder) + m_thumbNailFolderName + "\\TN_" + dr[0]))
+                                    using (var sr = File.OpenRead(CompleteDir(filesFolder) + m_thumbNailFolderName + Path.DirectorySeparatorChar + "TN_" + dr[0]))
                                     {
                                         using (var sw = new StreamWriter(archive.CreateEntry("TN_" + dr[0].ToString()).Open()))
                                         {
@@ -762,7 +762,7 @@ namespace ResourceManager
                                 }
                                 catch (FileNotFoundException)
                                 {
-                                    Console.WriteLine("Thumbnail not found, skiping: " + CompleteDir(filesFolder) + m_thumbNailFolderName + "\\TN_" + dr[0]);
+                                    Console.WriteLine("Thumbnail not found, skiping: " + CompleteDir(filesFolder) + m_thumbNailFolderName + Path.DirectorySeparatorChar + "TN_" + dr[0]);
                                 }
                             }
                         }
@@ -782,7 +782,7 @@ namespace ResourceManager
         /// </summary>
         public static void CommitNewTerminalManifest(int terminal, string filesFolder, string synchroFolder, bool filterFromMSART, string TerminalResourceFolder)
         {
-            var filesFolderIndex = filesFolder.LastIndexOf('\\');
+            var filesFolderIndex = filesFolder.LastIndexOf(Path.DirectorySeparatorChar);
             if (filesFolderIndex < 0)
             {
                 throw new System.Exception("Resources Folder cannot be in root directory");
@@ -795,12 +795,12 @@ namespace ResourceManager
             string fileFolderName = filesFolder.Substring(filesFolderIndex + 1);
             string manifestName = parentFolder + fileFolderName + ".manifest";
             if (filterFromMSART == true)
-                manifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\" + TerminalResourceFolder + "_filtered.manifest";
+                manifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + "_filtered.manifest";
 
             cSQLiteDatabase db = new cSQLiteDatabase();
             // Must run after UpdateTerminal has written the packages, since this overwrites the
             // baseline they were diffed against.
-            db.MakeBackup(manifestName, CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\" + TerminalResourceFolder + ".manifest");
+            db.MakeBackup(manifestName, CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + ".manifest");
 
             GC.Collect();
             GC.WaitForPendingFinalizers();
@@ -810,7 +810,7 @@ namespace ResourceManager
                 {
                     // The filtered copy is only needed during one run and is removed after the
                     // commit; failure to delete is ignored.
-                    manifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + "\\" + TerminalResourceFolder + "_filtered.manifest";
+                    manifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + "_filtered.manifest";
                     System.IO.File.Delete(manifestName);
                 }
                 catch { }
