@@ -239,20 +239,21 @@ public class ResourceManagerTests
     [Fact]
     public void Terminal_FiltersByArticleFileNamesAndPatterns()
     {
-        string dir = Folder("ref.txt", "a.jpg", "a.jpg.bak", "pic1.png", "pic12.png", "Report.PDF", "other.txt");
+        string dir = Folder("ref.txt", "a.jpg", "a.jpg.bak", "pic1.png", "pic12.png", "Report.PDF", "other.txt", "a+b.png", "ab.png");
         string sync = Sync(dir);
         Run("global", dir);
         // ref.txt is named at the start of an ARTFCH; its first ';' token is never a pattern.
-        string[] articles = { "ref.txt;*.jpg", "", "*.txt;pic?.png;report.pdf", "" };
+        string[] articles = { "ref.txt;*.jpg", "", "*.txt;pic?.png;report.pdf;a+b.png", "" };
         Articles(sync, "TR0001", articles);
         Articles(sync, "TR0002", articles);
         Run("terminal", dir, "-t", "1", "-s", sync, "-f");
         Run("terminal", dir, "-t", "2", "-s", sync, "-f", "-p");
 
-        var expected = new[] { "a.jpg", "pic1.png", "ref.txt", "Report.PDF" };
+        // Regex characters in a pattern, such as "+", match themselves.
+        var expected = new[] { "a.jpg", "a+b.png", "pic1.png", "ref.txt", "Report.PDF" };
         Assert.Equal(expected, Zips(Path.Combine(sync, "TR0001", "Images")).Single());
         Assert.Equal(expected, Zips(Path.Combine(sync, "TR0002", "Images")).Single());
-        Assert.Equal(4, Query(Path.Combine(sync, "TR0001", "Images.manifest"), "Select FileName From Manifest").Count);
+        Assert.Equal(5, Query(Path.Combine(sync, "TR0001", "Images.manifest"), "Select FileName From Manifest").Count);
         Assert.False(File.Exists(Path.Combine(sync, "TR0001", "Images_filtered.manifest")));
     }
 

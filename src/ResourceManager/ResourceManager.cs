@@ -347,7 +347,7 @@ namespace ResourceManager
             }
             finally
             {
-                dt.Clear();
+                if (dt != null) dt.Clear();
                 dt = null;
             }
 
@@ -367,8 +367,8 @@ namespace ResourceManager
                         }
                         catch { }
                     }
+                    deleileTable.Clear();
                 }
-                deleileTable.Clear();
             }
             deleileTable = null;
 
@@ -548,7 +548,11 @@ namespace ResourceManager
             {
                 db.CloseDatabase();
                 string copyManifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + "_filtered.manifest";
-                new cSQLiteDatabase().MakeBackup(manifestName, copyManifestName);
+                cSQLiteDatabase copyDB = new cSQLiteDatabase();
+                if (copyDB.MakeBackup(manifestName, copyManifestName) == false)
+                {
+                    throw new System.Exception("Error Backup: " + copyDB.GetErrorMsg());
+                }
                 db.OpenDatabase(copyManifestName, 2);
 
                 cSQLiteDatabase syncDB = new cSQLiteDatabase();
@@ -573,11 +577,11 @@ namespace ResourceManager
                             {
                                 if (tokens[i] != "")
                                 {
-                                    // Wildcards become regex: "." is escaped first so dots added
-                                    // by the later replacements stay wildcards; "*.jpg" becomes
-                                    // ".*[.]jpg". "?" becomes ".?", matching zero or one
-                                    // character.
-                                    var exoression = tokens[i].Replace(".", "[.]").Replace("?", ".?").Replace("*", ".*");
+                                    // Wildcards become regex: the pattern is escaped first so its
+                                    // other characters, such as "(" or "+", match themselves;
+                                    // "*.jpg" becomes ".*\.jpg". "?" becomes ".?", matching zero
+                                    // or one character.
+                                    var exoression = Regex.Escape(tokens[i]).Replace(@"\?", ".?").Replace(@"\*", ".*");
                                     regExFilesList.Add(new Regex(exoression, RegexOptions.IgnoreCase));
                                 }
                             }
@@ -591,7 +595,7 @@ namespace ResourceManager
                             {
                                 if (tokens[i] != "")
                                 {
-                                    var exoression = tokens[i].Replace(".", "[.]").Replace("?", ".?").Replace("*", ".*");
+                                    var exoression = Regex.Escape(tokens[i]).Replace(@"\?", ".?").Replace(@"\*", ".*");
                                     regExFilesList.Add(new Regex(exoression, RegexOptions.IgnoreCase));
                                 }
                             }
@@ -623,7 +627,7 @@ namespace ResourceManager
                                 {
                                     Match match = r.Match(currentFile);
                                     // The regex is not anchored, so the match must cover the whole
-                                    // name: ".*[.]jpg" must not accept "a.jpg.bak".
+                                    // name: ".*\.jpg" must not accept "a.jpg.bak".
                                     if (match.Success && string.Compare(match.Value, currentFile, StringComparison.OrdinalIgnoreCase) == 0)
                                     {
                                         found = true;
@@ -800,7 +804,10 @@ namespace ResourceManager
             cSQLiteDatabase db = new cSQLiteDatabase();
             // Must run after UpdateTerminal has written the packages, since this overwrites the
             // baseline they were diffed against.
-            db.MakeBackup(manifestName, CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + ".manifest");
+            if (db.MakeBackup(manifestName, CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + ".manifest") == false)
+            {
+                throw new System.Exception("Error Backup: " + db.GetErrorMsg());
+            }
 
             GC.Collect();
             GC.WaitForPendingFinalizers();
