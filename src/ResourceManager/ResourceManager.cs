@@ -548,10 +548,9 @@ namespace ResourceManager
             {
                 db.CloseDatabase();
                 string copyManifestName = CompleteDir(synchroFolder) + "TR" + MakeNumLen(terminal, 4) + Path.DirectorySeparatorChar + TerminalResourceFolder + "_filtered.manifest";
-                cSQLiteDatabase copyDB = new cSQLiteDatabase();
-                if (copyDB.MakeBackup(manifestName, copyManifestName) == false)
+                if (db.MakeBackup(manifestName, copyManifestName) == false)
                 {
-                    throw new System.Exception("Error Backup: " + copyDB.GetErrorMsg());
+                    throw new System.Exception("Error Backup: " + db.GetErrorMsg());
                 }
                 db.OpenDatabase(copyManifestName, 2);
 
