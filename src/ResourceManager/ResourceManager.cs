@@ -32,12 +32,12 @@ namespace ResourceManager
 
                 string synchroFolder = "";
                 int MaxWidth = 400;
-                int Maxheight = 300;
-                bool CopyOriginalImage = true;
+                int MaxHeight = 300;
+                bool AllowParallel = true;
                 bool Generate = false;
                 int Terminal = 0;
                 int maxFilesPerZip = 100;
-                bool EncriptFiles = false;
+                bool FilterFromMSART = false;
                 bool MakeFileNamesLower = false;
                 bool ProcessResources = false;
 
@@ -96,15 +96,14 @@ namespace ResourceManager
                     {
                         if (i + 1 < args.Length)
                         {
-                            Maxheight = int.Parse(args[i + 1]);
+                            MaxHeight = int.Parse(args[i + 1]);
                             i++;
                         }
                     }
                     else if (args[i].ToLower() == "-f")
                     {
-                        // This flag is passed on as filterFromMSART, so "-f" turns on filtering by
-                        // article data.
-                        EncriptFiles = true;
+                        // "-f" turns on filtering by article data.
+                        FilterFromMSART = true;
                     }
                     else if (args[i].ToLower() == "-z")
                     {
@@ -116,9 +115,8 @@ namespace ResourceManager
                     }
                     else if (args[i].ToLower() == "-p")
                     {
-                        // This flag is passed on as allowParallel, so "-p" also turns off parallel
-                        // thumbnail and pattern work.
-                        CopyOriginalImage = false;
+                        // "-p" turns off parallel thumbnail and pattern work.
+                        AllowParallel = false;
                     }
                     else if (args[i].ToLower() == "-l")
                     {
@@ -159,7 +157,7 @@ namespace ResourceManager
                     if (Generate)
                     {
                         Console.WriteLine("Generating thumbnails...");
-                        ResourceManager.GenerateThumbNails(FilesFolder, MaxWidth, Maxheight, CopyOriginalImage);
+                        ResourceManager.GenerateThumbNails(FilesFolder, MaxWidth, MaxHeight, AllowParallel);
                     }
 
                     //Commit
@@ -188,22 +186,22 @@ namespace ResourceManager
                         Console.WriteLine("Updating terminal manifest...");
                         // Runs before the commit so packages are diffed against the terminal's
                         // previous manifest; committing first would make the diff empty.
-                        ResourceManager.UpdateTerminal(Terminal, FilesFolder, synchroFolder, Generate, maxFilesPerZip, EncriptFiles, CopyOriginalImage, "Images", false);
+                        ResourceManager.UpdateTerminal(Terminal, FilesFolder, synchroFolder, Generate, maxFilesPerZip, FilterFromMSART, AllowParallel, "Images", false);
 
                         //Commit
                         Console.WriteLine("Commiting terminal manifest...");
-                        ResourceManager.CommitNewTerminalManifest(Terminal, FilesFolder, synchroFolder, EncriptFiles, "Images");
+                        ResourceManager.CommitNewTerminalManifest(Terminal, FilesFolder, synchroFolder, FilterFromMSART, "Images");
                     }
                     else
                     {
                         Console.WriteLine("Updating terminal manifest...");
                         // Resource mode never sends thumbnails and reads its patterns from the
                         // article's second column.
-                        ResourceManager.UpdateTerminal(Terminal, FilesFolder, synchroFolder, false, maxFilesPerZip, EncriptFiles, CopyOriginalImage, "Resources", true);
+                        ResourceManager.UpdateTerminal(Terminal, FilesFolder, synchroFolder, false, maxFilesPerZip, FilterFromMSART, AllowParallel, "Resources", true);
 
                         //Commit
                         Console.WriteLine("Commiting terminal manifest...");
-                        ResourceManager.CommitNewTerminalManifest(Terminal, FilesFolder, synchroFolder, EncriptFiles, "Resources");
+                        ResourceManager.CommitNewTerminalManifest(Terminal, FilesFolder, synchroFolder, FilterFromMSART, "Resources");
                     }
                 }
                 else
