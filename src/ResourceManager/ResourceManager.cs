@@ -349,13 +349,13 @@ namespace ResourceManager
                 dt = null;
             }
 
-            System.Data.DataTable deleileTable = null;
+            System.Data.DataTable deleteTable = null;
             if (OldManifestExists)
             {
-                db.ExecuteQuery("Select FileName From Main.Manifest Where FileName Not In (Select FileName From NewManifest.Manifest)", ref deleileTable);
-                if (deleileTable != null)
+                db.ExecuteQuery("Select FileName From Main.Manifest Where FileName Not In (Select FileName From NewManifest.Manifest)", ref deleteTable);
+                if (deleteTable != null)
                 {
-                    foreach (System.Data.DataRow dr in deleileTable.Rows)
+                    foreach (System.Data.DataRow dr in deleteTable.Rows)
                     {
                         try
                         {
@@ -365,10 +365,10 @@ namespace ResourceManager
                         }
                         catch { }
                     }
-                    deleileTable.Clear();
+                    deleteTable.Clear();
                 }
             }
-            deleileTable = null;
+            deleteTable = null;
 
             //Generates new Thumbnails
             System.Data.DataTable newThumbnailTable = null;
@@ -578,8 +578,8 @@ namespace ResourceManager
                                     // other characters, such as "(" or "+", match themselves;
                                     // "*.jpg" becomes ".*\.jpg". "?" becomes ".?", matching zero
                                     // or one character.
-                                    var exoression = Regex.Escape(tokens[i]).Replace(@"\?", ".?").Replace(@"\*", ".*");
-                                    regExFilesList.Add(new Regex(exoression, RegexOptions.IgnoreCase));
+                                    var expression = Regex.Escape(tokens[i]).Replace(@"\?", ".?").Replace(@"\*", ".*");
+                                    regExFilesList.Add(new Regex(expression, RegexOptions.IgnoreCase));
                                 }
                             }
                         }
@@ -592,8 +592,8 @@ namespace ResourceManager
                             {
                                 if (tokens[i] != "")
                                 {
-                                    var exoression = Regex.Escape(tokens[i]).Replace(@"\?", ".?").Replace(@"\*", ".*");
-                                    regExFilesList.Add(new Regex(exoression, RegexOptions.IgnoreCase));
+                                    var expression = Regex.Escape(tokens[i]).Replace(@"\?", ".?").Replace(@"\*", ".*");
+                                    regExFilesList.Add(new Regex(expression, RegexOptions.IgnoreCase));
                                 }
                             }
                         }
